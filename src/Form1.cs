@@ -33,4 +33,21 @@ namespace winbootldr
             EEProm,
             Configuration
         }
+
+    /// <summary>
+    /// The main window; it assigns itself to Globals.form1.
+    /// </summary>
+    public class Form1 : Form
+    {
+        public Form1()
+        {
+            Globals.form1 = this;
+        }
+
+        [System.STAThread]
+        static void Main()
+        {
+            Application.Run(new Form1());
+        }
+    }
 }
